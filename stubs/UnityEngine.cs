@@ -1,0 +1,10 @@
+// Stand-in for the Unity engine: only what the game's scripts use, so they build and run without Unity.
+namespace UnityEngine
+{
+    public struct Vector3
+    {
+        public float x, y, z;
+
+        public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
+    }
+}
